@@ -465,8 +465,8 @@ namespace ExportAdvancedFormatsTabDll
         /// <summary>
         /// State machine, one step per tick. The first tick runs InitEngine. Each later tick loads
         /// one add-on. After the last add-on, the first entry is selected. One more tick refreshes
-        /// settings, sizes and aspect info, and the timer is then left stopped. Example: with 3
-        /// add-ons the timer ticks 6 times.
+        /// settings, sizes, aspect info and disabled rows, and the timer is then left stopped.
+        /// Example: with 3 add-ons the timer ticks 6 times.
         /// </summary>
         private void UpdateTimer(object sender, EventArgs e)
         {
@@ -481,6 +481,7 @@ namespace ExportAdvancedFormatsTabDll
                 UpdateOptionUIs();
                 UpdateEstSize();
                 UpdateAspectRatioMessage();
+                UpdateDisableOptions();
 
                 this.Cursor = System.Windows.Input.Cursors.Arrow;
             }
