@@ -11,7 +11,7 @@ namespace Toolbox
     {
         public event EventHandler SettingsUpdated;
 
-        protected virtual void OnSettingsUpdated(EventArgs e)
+        protected void OnSettingsUpdated(EventArgs e)
         {
             EventHandler handler = SettingsUpdated;
             if (handler != null)
