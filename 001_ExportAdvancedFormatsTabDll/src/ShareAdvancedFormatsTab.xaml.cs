@@ -146,12 +146,14 @@ namespace ExportAdvancedFormatsTabDll
             }
 
             Type objType = obj.GetType();
-            // The add-on method is called with no arguments. A type without this method fails the
-            // check.
+            // The add-on method is called with no arguments. A type without this method, or an
+            // add-on that answers false, fails the check.
             MethodInfo mi = objType.GetMethod("CheckBeforeStartSave");
             if (mi != null)
             {
-                mi.Invoke(obj, null);
+                object objPassed = mi.Invoke(obj, null);
+                if ((objPassed is bool) && !(bool)objPassed)
+                    return false;
             }
             else
             {
@@ -395,8 +397,8 @@ namespace ExportAdvancedFormatsTabDll
             uint uSize = 0;
             m_ExportAdvancedFormatsTab.GetAddonUIPathAt(i, out sUIDll);
 
-            // Loads the add-on's UI assembly from the path the engine supplies. A bad path throws
-            // out of this tick.
+            // Loads the add-on's UI assembly from the path the engine supplies. A bad path throws,
+            // and UpdateTimer skips the add-on.
             Assembly formatAssem = Assembly.LoadFrom(sUIDll);
             Type[] availableFmtTypes = formatAssem.GetExportedTypes();
             // Only the first exported type that has IsComputerAddon is used. The break below stops
@@ -419,10 +421,10 @@ namespace ExportAdvancedFormatsTabDll
                         setResCultureMethod.Invoke(uiModule, parameter);
                     }
 
-                    m_OptionsList.Add(uiModule);
                     // The add-on type must derive from AddonUserControl for this cast and for the
                     // SettingsUpdated hookup.
                     AddonUserControl fmtOptPage = (AddonUserControl)uiModule;
+                    m_OptionsList.Add(uiModule);
 
                     fmtOptPage.SettingsUpdated += new EventHandler(usrCtrl_SettingsUpdated);
 
@@ -457,6 +459,8 @@ namespace ExportAdvancedFormatsTabDll
         private void ShareAdvancedFormatsTab_Loaded(object sender, RoutedEventArgs e)
         {
             // The work is split across ticks so the dialog can paint between add-on loads.
+            // Loaded comes again each time the tab is shown, so the handler is added only once.
+            m_timer.Tick -= new EventHandler(UpdateTimer);
             m_timer.Tick += new EventHandler(UpdateTimer);
             m_timer.Interval = new TimeSpan(0, 0, 0, 0, 10);
             m_timer.Start();
@@ -491,7 +495,14 @@ namespace ExportAdvancedFormatsTabDll
                 {
                     if (m_nLoadingOptionIndex < m_nOptionCount)
                     {
-                        LoadOption(m_nLoadingOptionIndex);
+                        // An add-on that fails to load adds nothing, and the next one loads.
+                        try
+                        {
+                            LoadOption(m_nLoadingOptionIndex);
+                        }
+                        catch (System.Exception)
+                        {
+                        }
                         m_nLoadingOptionIndex++;
                     }
                     else

@@ -295,6 +295,8 @@ namespace ExportHDFormatsTabDll
         #region events
         private void ExportHDTabDll_Loaded(object sender, RoutedEventArgs e)
         {
+            // Loaded comes again each time the tab is shown, so the handler is added only once.
+            m_timer.Tick -= new EventHandler(UpdateTimer);
             m_timer.Tick += new EventHandler(UpdateTimer);
             // With a 10 ms interval, the first tick runs shortly after Loaded, once the dispatcher
             // is free.
@@ -386,59 +388,67 @@ namespace ExportHDFormatsTabDll
                 m_ExportHDTab.GetTalmedorEstSize(a, out fTalmedorEstSize);
 
                 m_ExportHDTab.GetAddonUIPathAt(a, out sUIPath);
-                Assembly pAssembly = Assembly.LoadFrom(sUIPath);
-
-                Type[] types = pAssembly.GetExportedTypes();
-                // Only the first exported type with a public IsHDAddon method is used per
-                // assembly, because the break below ends the search. That type must derive from
-                // AddonUserControl or the cast below throws InvalidCastException.
-                for (int i = 0; i < types.GetLength(0); i++)
+                // An add-on that fails to load, or whose type is not an AddonUserControl, adds
+                // nothing, and the next one loads.
+                try
                 {
-                    MethodInfo pInfo = types[i].GetMethod("IsHDAddon");
-                    if (pInfo != null)
+                    Assembly pAssembly = Assembly.LoadFrom(sUIPath);
+
+                    Type[] types = pAssembly.GetExportedTypes();
+                    // Only the first exported type with a public IsHDAddon method is used per
+                    // assembly, because the break below ends the search. That type must derive from
+                    // AddonUserControl or the cast below throws and the add-on is skipped.
+                    for (int i = 0; i < types.GetLength(0); i++)
                     {
-                        // CreateInstance is given the full type name and uses a public
-                        // parameterless constructor.
-                        object controlobject = pAssembly.CreateInstance(types[i].ToString()) as Object;
-
-                        // Passes this tab's resource culture so the add-on's texts match it. This
-                        // is null when SetResourcesCulture was never called.
-                        MethodInfo setCultureInfo = types[i].GetMethod("SetResourcesCulture");
-                        if (setCultureInfo != null)
+                        MethodInfo pInfo = types[i].GetMethod("IsHDAddon");
+                        if (pInfo != null)
                         {
-                            object[] param = new object[1];
-                            param[0] = ExportHDFormatsTabDll.Properties.Resources.Culture;
-                            setCultureInfo.Invoke(controlobject, param);
-                        }
+                            // CreateInstance is given the full type name and uses a public
+                            // parameterless constructor.
+                            object controlobject = pAssembly.CreateInstance(types[i].ToString()) as Object;
 
-                        // m_OptionsList, m_ExportHDTabList and m_arAddonsIndex are appended
-                        // together, so index i means the same format in all three and in
-                        // listboxExportHD. SelectedIndex is used directly on m_OptionsList, and
-                        // UpdateEstSize writes m_ExportHDTabList[i], so any add or remove must
-                        // keep all three in step.
-                        m_OptionsList.Add(controlobject);
+                            // Passes this tab's resource culture so the add-on's texts match it. This
+                            // is null when SetResourcesCulture was never called.
+                            MethodInfo setCultureInfo = types[i].GetMethod("SetResourcesCulture");
+                            if (setCultureInfo != null)
+                            {
+                                object[] param = new object[1];
+                                param[0] = ExportHDFormatsTabDll.Properties.Resources.Culture;
+                                setCultureInfo.Invoke(controlobject, param);
+                            }
+
+                            // m_OptionsList, m_ExportHDTabList and m_arAddonsIndex are appended
+                            // together, so index i means the same format in all three and in
+                            // listboxExportHD. SelectedIndex is used directly on m_OptionsList, and
+                            // UpdateEstSize writes m_ExportHDTabList[i], so any add or remove must
+                            // keep all three in step.
+                            AddonUserControl usrCtrl = (AddonUserControl)controlobject;
+                            m_OptionsList.Add(controlobject);
                         
-                        AddonUserControl usrCtrl = (AddonUserControl)controlobject;
-                        usrCtrl.SettingsUpdated +=new EventHandler(usrCtrl_SettingsUpdated);
+                            usrCtrl.SettingsUpdated +=new EventHandler(usrCtrl_SettingsUpdated);
 
-                        // Converts bytes to MB with two decimals. A new NumberFormatInfo is
-                        // culture-independent, so the decimal point is always '.', e.g. 157286400
-                        // bytes gives "150.00". This first value comes from the engine, and
-                        // UpdateEstSize later replaces it with the add-on's own estimate.
-                        double fSize = fTalmedorEstSize / 1048576.0f;
-                        NumberFormatInfo numInfo = new NumberFormatInfo();
-                        numInfo.NumberDecimalDigits = 2;
+                            // Converts bytes to MB with two decimals. A new NumberFormatInfo is
+                            // culture-independent, so the decimal point is always '.', e.g. 157286400
+                            // bytes gives "150.00". This first value comes from the engine, and
+                            // UpdateEstSize later replaces it with the add-on's own estimate.
+                            double fSize = fTalmedorEstSize / 1048576.0f;
+                            NumberFormatInfo numInfo = new NumberFormatInfo();
+                            numInfo.NumberDecimalDigits = 2;
 
-                        string sSizeNumber = fSize.ToString("f", numInfo);
-                        m_ExportHDTabList.Add(new ExportHDTab(sName, sDescrition, sSizeNumber,bIsEnabled, usrCtrl));
+                            string sSizeNumber = fSize.ToString("f", numInfo);
+                            m_ExportHDTabList.Add(new ExportHDTab(sName, sDescrition, sSizeNumber,bIsEnabled, usrCtrl));
                             
-                        // Records the engine index a for this row. It differs from the row index
-                        // whenever an add-on was skipped, e.g. engine add-ons 0, 1 and 2 with 1
-                        // blocked give rows 0 and 1, mapped to 0 and 2.
-                        m_arAddonsIndex.Add(a);
+                            // Records the engine index a for this row. It differs from the row index
+                            // whenever an add-on was skipped, e.g. engine add-ons 0, 1 and 2 with 1
+                            // blocked give rows 0 and 1, mapped to 0 and 2.
+                            m_arAddonsIndex.Add(a);
 
-                        break;
+                            break;
+                        }
                     }
+                }
+                catch (System.Exception)
+                {
                 }
             }
 
