@@ -134,11 +134,13 @@ namespace ExportHDFormatsTabDll
             Type formatType = formatObject.GetType();
             MethodInfo CheckBeforeStartSave = formatType.GetMethod("CheckBeforeStartSave");
 
-            // The result is true whenever the add-on exposes CheckBeforeStartSave, whatever that
-            // call returns, and false when it does not.
+            // The result is the add-on's own answer when it exposes CheckBeforeStartSave, and
+            // false when it does not.
             if (CheckBeforeStartSave != null)
             {
-                CheckBeforeStartSave.Invoke(formatObject, null);
+                object objPassed = CheckBeforeStartSave.Invoke(formatObject, null);
+                if ((objPassed is bool) && !(bool)objPassed)
+                    return false;
                 return true;
             }
 
