@@ -40,6 +40,10 @@ namespace ExportPSPTabDll
         /// </summary>
         public void WindowMessageProc(int msg, IntPtr wParam, IntPtr lParam)
         {
+            // Only a device arrival or removal can change the memory sticks; other messages
+            // leave the list and the user's choice as they are.
+            if ((msg == WM_DEVICECHANGE) &&
+                ((wParam.ToInt32() == DBT_DEVICEARRIVAL) || (wParam.ToInt32() == DBT_DEVICEREMOVECOMPLETE)))
                 UpdateDrive();
         }
 
