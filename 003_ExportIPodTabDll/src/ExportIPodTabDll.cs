@@ -222,8 +222,9 @@ namespace ExportIPodTabDll
             szTargetURIString = szTargetURIString + "&w=" + m_sOemvarid;
 
             // The second argument asks for a new browser window rather than navigating the hidden
-            // control, which is never shown.
+            // control, which is never shown and is released once the window has the address.
             m_webBrowser.Navigate(szTargetURIString, true);
+            m_webBrowser.Dispose();
         }
 
         private void OnTabLoaded(object sender, RoutedEventArgs e)
